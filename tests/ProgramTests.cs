@@ -17,23 +17,16 @@ namespace Mi3Head_TTUpdater.Tests
 		{
 			bool firstFoundOther = true;
 			bool secondFoundOther = false;
-			ManualResetEvent firstHolds = new ManualResetEvent(false);
-			ManualResetEvent secondChecked = new ManualResetEvent(false);
 
-			// Mono keeps named mutexes inside one process: the first start lives on a thread that holds the guard.
+			// Mono keeps named mutexes inside one process: the first start holds the guard on its thread until the second has checked.
 			Thread first = new Thread(() =>
 			{
 				firstFoundOther = IsOtherInstanceRunning();
-				firstHolds.Set();
-				secondChecked.WaitOne();
+				Thread second = new Thread(() => secondFoundOther = IsOtherInstanceRunning());
+				second.Start();
+				second.Join();
 			});
 			first.Start();
-			firstHolds.WaitOne();
-
-			Thread second = new Thread(() => secondFoundOther = IsOtherInstanceRunning());
-			second.Start();
-			second.Join();
-			secondChecked.Set();
 			first.Join();
 
 			Assert.False(firstFoundOther);
